@@ -95,7 +95,9 @@ namespace melnotec {
 			// The pixel writes only reach the bitmap once it is unlocked, so this must come before
 			// the bitmap is handed to the picture box.
 			selectedLensImage.UnlockBits(sourceData);
-			intensityPictureBox.Image = selectedLensImage;
+			// Frames arrive on the engine's worker thread, so the picture box takes the bitmap on
+			// its own thread; a repaint racing the worker's invalidation crashes the drawing.
+			BeginInvoke(new MethodInvoker(delegate { intensityPictureBox.Image = selectedLensImage; }));
 			ApplicationStarter.KeepScreenActive();
 		}
 		/// <summary>
