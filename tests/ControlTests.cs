@@ -160,12 +160,8 @@ namespace melnotec.Tests
             Click(Get<PictureBox>(Get<AOButton>("aoButton"), "buttonPicture"));
             PictureBox play = Get<PictureBox>(Get<PlayButton>("playButton"), "buttonPicture");
             Click(play);
-            Assert.IsTrue(WaitFor(() => !Engine.Paused));
-            Assert.AreEqual(0.35f, Engine.ApertureDiameter);
-            Assert.AreEqual(30000f, Engine.PathLength);
-            Assert.AreEqual(4e-7f, Engine.Wavelength, 1e-12f);
-            Assert.AreEqual(1f, Engine.AOGain);
-            Assert.AreEqual(15f, Engine.WindSpeed);
+            Assert.IsTrue(WaitFor(() => !Engine.Paused && Engine.ApertureDiameter == 0.35f && Engine.PathLength == 30000f
+                && Math.Abs(Engine.Wavelength - 4e-7f) < 1e-12f && Engine.AOGain == 1f && Engine.WindSpeed == 15f));
             Click(play);
             Assert.IsTrue(WaitFor(() => Engine.Paused));
         }

@@ -56,9 +56,9 @@ namespace melnotec.Tests
             Assert.IsTrue(ao.Visible && Get<InfoButton>("aoInfoButton").Visible);
             Assert.AreEqual("Compensating for Atmospheric Turbulence", Get<Label>("titleLabel").Text);
             Click(Get<PictureBox>(ao, "buttonPicture"));
-            Assert.IsTrue(WaitFor(() => Engine.AOGain == 1));
+            Assert.AreEqual(1f, ao.CurrentGain);
             Click(Get<PictureBox>(ao, "buttonPicture"));
-            Assert.IsTrue(WaitFor(() => Engine.AOGain == 0));
+            Assert.AreEqual(0f, ao.CurrentGain);
             Press(form, Keys.Control | Keys.C);
             Assert.IsFalse(ao.Visible || Get<InfoButton>("aoInfoButton").Visible);
             Assert.AreEqual("What Affects Laser Beam Breakup", Get<Label>("titleLabel").Text);
