@@ -55,7 +55,6 @@ void initRunset(void *runset)
 	Runset *r = runset;
 	r->dims[0] = r->dims[1] = SIZE;
 	r->frame = calloc(SIZE * SIZE, sizeof(float));
-	r->nSpeckles = 1;
 }
 
 void deleteSystem(void *runset)

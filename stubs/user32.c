@@ -10,10 +10,6 @@
 #define CDS_TEST 0x02
 #define DISP_CHANGE_SUCCESSFUL 0
 #define DISP_CHANGE_FAILED -1
-#define DM_BITSPERPEL 0x40000
-#define DM_PELSWIDTH 0x80000
-#define DM_PELSHEIGHT 0x100000
-#define DM_DISPLAYFREQUENCY 0x400000
 
 /* The DEVMODEA layout, as DEVMODE1 declares it: 156 bytes. */
 typedef struct {
@@ -37,7 +33,6 @@ int EnumDisplaySettings(const char *deviceName, int modeNum, DEVMODEA *devMode)
 	memset(devMode, 0, sizeof *devMode);
 	strcpy(devMode->dmDeviceName, "DISPLAY1");
 	devMode->dmSize = sizeof *devMode;
-	devMode->dmFields = DM_BITSPERPEL | DM_PELSWIDTH | DM_PELSHEIGHT | DM_DISPLAYFREQUENCY;
 	devMode->dmBitsPerPel = 32;
 	devMode->dmPelsWidth = pelsWidth;
 	devMode->dmPelsHeight = pelsHeight;

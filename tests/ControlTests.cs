@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 using ZedGraph;
@@ -135,7 +136,7 @@ namespace melnotec.Tests
             Assert.IsNull(shown.Image);
             Click(button);
 
-            form.GetType().GetMethod("updateIntenistyImage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+            form.GetType().GetMethod("updateIntenistyImage", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { new float[,] { { 0f, 1f } } });
             Assert.IsTrue(WaitFor(() => shown.Image != null));
             COLORLUT table = new COLORLUT(256, false);
