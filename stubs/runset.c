@@ -28,14 +28,13 @@ typedef struct {
 	double time;
 	int dims[2];
 	float *frame;
-	unsigned int seed;
 } Runset;
 
 /* The stand-in's own fixed-seed generator: a linear congruential step giving 0..1. */
-static double nextRandom(Runset *r)
+static double nextRandom(unsigned int *seed)
 {
-	r->seed = r->seed * 1103515245u + 12345u;
-	return ((r->seed >> 8) & 0xffffff) / 16777216.0;
+	*seed = *seed * 1103515245u + 12345u;
+	return ((*seed >> 8) & 0xffffff) / 16777216.0;
 }
 
 static void setVector(float **vector, int *length, const float *value, int n)
@@ -77,6 +76,7 @@ void computeParameters(void *runset)
 {
 	Runset *r = runset;
 	double sum = 0, wind = 0, r0, spread = 0, n;
+	unsigned int seed = 1;
 	int i;
 	for (i = 0; i < r->nScreens; i++)
 		sum += pow(r->screenR0[i], -5.0 / 3.0);
@@ -89,11 +89,10 @@ void computeParameters(void *runset)
 	for (i = 0; i < r->nWind; i++)
 		wind += fabs(r->yWind[i]) / r->nWind;
 	r->spinRate = wind / r->diameter;
-	r->seed = 1;
 	for (i = 0; i < r->nSpeckles; i++) {
-		r->distance[i] = spread * sqrt(nextRandom(r));
-		r->phase[i] = 2 * M_PI * nextRandom(r);
-		r->rate[i] = 2 * nextRandom(r) - 1;
+		r->distance[i] = spread * sqrt(nextRandom(&seed));
+		r->phase[i] = 2 * M_PI * nextRandom(&seed);
+		r->rate[i] = 2 * nextRandom(&seed) - 1;
 	}
 }
 
@@ -102,7 +101,7 @@ void runSystem(void *runset, double stopTime, int recordToDisk)
 {
 	Runset *r = runset;
 	int row, column, i;
-	double cx[MAX_SPECKLES], cy[MAX_SPECKLES];
+	double cx[MAX_SPECKLES], cy[MAX_SPECKLES], radiusSquared = pow(r->spotRadius, 2);
 	r->time = stopTime;
 	for (i = 0; i < r->nSpeckles; i++) {
 		double angle = r->phase[i] + r->rate[i] * r->spinRate * r->time;
@@ -113,7 +112,7 @@ void runSystem(void *runset, double stopTime, int recordToDisk)
 		for (row = 0; row < SIZE; row++) {
 			double x = ((column + 0.5) / SIZE - 0.5) * WINDOW, y = ((row + 0.5) / SIZE - 0.5) * WINDOW, sum = 0;
 			for (i = 0; i < r->nSpeckles; i++)
-				sum += exp(-(pow(x - cx[i], 2) + pow(y - cy[i], 2)) / pow(r->spotRadius, 2)) / r->nSpeckles;
+				sum += exp(-(pow(x - cx[i], 2) + pow(y - cy[i], 2)) / radiusSquared) / r->nSpeckles;
 			r->frame[row + column * SIZE] = sum;
 		}
 }
