@@ -97,8 +97,8 @@ namespace melnotec
             int j = histBuf[0];
             // Shifts and stretches the cumulative counts so bin 0 maps to 0 and the last bin maps
             // to 255. For example, counts of 10 and 110 give a scale of 2.55, so a count of 60
-            // maps to 127.
-            float scale = (float)(length - 1) / (float)(histBuf[length - 1] - j);
+            // maps to 127. With every sample in bin 0 the counts do not rise, and the table stays 0.
+            float scale = histBuf[length - 1] == j ? 0f : (float)(length - 1) / (float)(histBuf[length - 1] - j);
             for (int i = 0; i < histBuf.Length; i++)
             {
                 histBuf[i] -= j;

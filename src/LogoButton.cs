@@ -43,7 +43,9 @@ namespace melnotec {
 		}
 		
 		private void logoPicture_MouseLeave(object sender, EventArgs e) {
-			if (IsShowingInfoDialog) {
+			// On Mono a new border makes the picture's window again, and that window under a still
+			// pointer brings a leave; heeding it would make the window again without end.
+			if (IsShowingInfoDialog || logoPicture.ClientRectangle.Contains(logoPicture.PointToClient(Cursor.Position))) {
 				return;
 			}
 			

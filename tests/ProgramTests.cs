@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -85,6 +86,28 @@ namespace melnotec.Tests
                 Press(dialog, key);
                 Assert.IsFalse(InfoDialog.IsAnInfoDialogOpen);
             }
+        }
+
+        [Test]
+        public void LogoKeepsItsWindowWhileThePointerRestsOnIt()
+        {
+            PictureBox picture = Get<PictureBox>(Get<LogoButton>("melnotecLogoButton"), "logoPicture");
+            int created = 0;
+            // A window made again without end would keep DoEvents from returning, so the pointer
+            // leaves after a few.
+            picture.HandleCreated += delegate
+            {
+                if (++created > 5)
+                    Cursor.Position = Point.Empty;
+            };
+            Cursor.Position = picture.PointToScreen(new Point(picture.Width / 2, picture.Height / 2));
+            for (int i = 0; i < 100; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            // Once for the hover border.
+            Assert.AreEqual(1, created);
         }
     }
 }
