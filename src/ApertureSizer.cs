@@ -135,6 +135,8 @@ namespace melnotec
 
             // border of elliptical sector
             e.Graphics.DrawEllipse(pen, elliptArcRect);
+            brush.Dispose();
+            pen.Dispose();
         }
 
         private void upPlusPicture_MouseEnter(object sender, EventArgs e)

@@ -97,7 +97,12 @@ namespace melnotec {
 			selectedLensImage.UnlockBits(sourceData);
 			// Frames arrive on the engine's worker thread, so the picture box takes the bitmap on
 			// its own thread; a repaint racing the worker's invalidation crashes the drawing.
-			BeginInvoke(new MethodInvoker(delegate { intensityPictureBox.Image = selectedLensImage; }));
+			// The frame it replaces is held by nothing else, so it is disposed.
+			BeginInvoke(new MethodInvoker(delegate {
+				Image shownImage = intensityPictureBox.Image;
+				intensityPictureBox.Image = selectedLensImage;
+				if (shownImage != null) shownImage.Dispose();
+			}));
 			ApplicationStarter.KeepScreenActive();
 		}
 		/// <summary>

@@ -17,7 +17,7 @@ namespace melnotec
     /// Wraps the native runset: a BackgroundWorker re-runs the simulation every ~10 ms while
     /// unpaused, and all parameter reads and writes share parameterLock with that loop.
     /// </summary>
-    public class UniformWaveTurbRunner
+    public class UniformWaveTurbRunner : IDisposable
     {
         #region Constants
         private const double SPEED_OF_LIGHT = 299792458; //m/s
@@ -188,7 +188,8 @@ namespace melnotec
                 }
             }
         }
-        private Object parameterLock = new Object();
+        // Static like runsetAddress, so two runners never drive the shared runset at once.
+        private static Object parameterLock = new Object();
         public float WindSpeed
         {
             get
@@ -259,6 +260,15 @@ namespace melnotec
         {
             updateOutput = null;
 
+            cancelWorker();
+        }
+        /// <summary>
+        /// Stops the loop as the finalizer would; the running worker keeps this instance alive, so
+        /// the owner calls this when it is done.
+        /// </summary>
+        public void Dispose()
+        {
+            updateOutput = null;
             cancelWorker();
         }
         #endregion

@@ -372,6 +372,8 @@ namespace melnotec
 			// The triangle shares its corners with the two edge lines, so the translucent fill
 			// (alpha 90) sits exactly between them.
 			e.Graphics.FillPolygon(polygonBrush, new Point[]{apertureSizer.ApertureTop, farPoint, apertureSizer.ApertureBottom});	
+			beamEdgePen.Dispose();
+			polygonBrush.Dispose();
 		}
 
 		/// <summary>
@@ -433,6 +435,8 @@ namespace melnotec
         {
             if( disposing )
             {
+                // The engine's worker keeps running until it is told to stop.
+                demoWaveTrainSystem.Dispose();
                 if (components != null) 
                 {
                     components.Dispose();

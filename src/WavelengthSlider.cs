@@ -41,7 +41,8 @@ namespace melnotec
 		{
 			get
 			{
-				Bitmap spec = new Bitmap(spectrumPicture.Image);
+				// Read in place: a copy per read would pile up while the arrow is dragged.
+				Bitmap spec = (Bitmap)spectrumPicture.Image;
 				// Same mapping onto rows of the spectrum image: 550 nm lands halfway, at 0.5 *
 				// (Height - 1).
 				int yPos = (int)((Wavelength - WAVELENGTH_MIN) /
@@ -111,6 +112,8 @@ namespace melnotec
 			float x = stringSize.Width / 10;
 
 			e.Graphics.DrawString(s, printFont, blackBrush, x, y);
+			printFont.Dispose();
+			blackBrush.Dispose();
 		}
 
 		void arrowPicture_MouseDown(object sender, MouseEventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 using ZedGraph;
@@ -165,6 +166,13 @@ namespace melnotec.Tests
                 && Math.Abs(Engine.Wavelength - 4e-7f) < 1e-12f && Engine.AOGain == 1f && Engine.WindSpeed == 15f));
             Click(play);
             Assert.IsTrue(WaitFor(() => Engine.Paused));
+
+            // A closed window no longer hands its controls to its engine.
+            UniformWaveTurbRunner engine = Engine;
+            form.Close();
+            engine.WindSpeed = 0f;
+            Thread.Sleep(100);
+            Assert.AreEqual(0f, engine.WindSpeed);
         }
     }
 }

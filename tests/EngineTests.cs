@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -70,6 +71,24 @@ namespace melnotec.Tests
             frames.Runner.WindSpeed = 5;
             frames.Runner.WindSpeed = 10;
             CollectionAssert.AreEqual(start, frames.NextRun());
+        }
+
+        [Test]
+        public void OneRunnerAtATimeStepsTheSharedEngine()
+        {
+            int frames = 0;
+            UniformWaveTurbRunner second = new UniformWaveTurbRunner(delegate(float[,] image) { if (image != null) frames++; });
+            // The form's runner holds this lock through each of its engine steps.
+            second.Paused = false;
+            Assert.IsTrue(WaitFor(() => frames > 0));
+            lock (typeof(UniformWaveTurbRunner).GetField("parameterLock", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance).GetValue(Engine))
+            {
+                Thread.Sleep(50);
+                int seen = frames;
+                Thread.Sleep(200);
+                Assert.AreEqual(seen, frames);
+                second.Dispose();
+            }
         }
 
         [Test]

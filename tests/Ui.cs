@@ -18,7 +18,7 @@ namespace melnotec.Tests
         [TestFixtureSetUp]
         public void ManyWorkers()
         {
-            // Every form starts an engine worker that never ends; the pool must not run dry.
+            // Runners the tests make start engine workers that never end; the pool must not run dry.
             ThreadPool.SetMinThreads(64, 64);
         }
 
