@@ -258,13 +258,11 @@ namespace melnotec
         /// </summary>
         ~UniformWaveTurbRunner()
         {
-            updateOutput = null;
-
-            cancelWorker();
+            Dispose();
         }
         /// <summary>
-        /// Stops the loop as the finalizer would; the running worker keeps this instance alive, so
-        /// the owner calls this when it is done.
+        /// The running worker keeps this instance alive, so the finalizer does not come while the
+        /// loop runs; the owner calls this when it is done.
         /// </summary>
         public void Dispose()
         {
