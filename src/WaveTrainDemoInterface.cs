@@ -26,10 +26,6 @@ namespace melnotec
 		/// </summary>
 		private UniformWaveTurbRunner demoWaveTrainSystem;
 
-		#endregion
-
-		#region Member Variables (cont)
-
 		/// <summary>
 		/// Color of beam as it traverses the propagation path,  pulsing
 		/// with wavelength.
@@ -202,7 +198,7 @@ namespace melnotec
 			//
 			// Create and fire up the WaveTrain simulator.
 			//
-			demoWaveTrainSystem = new UniformWaveTurbRunner(new UniformWaveTurbRunner.OutputArrivedCallback(updateIntenistyImage));
+			demoWaveTrainSystem = new UniformWaveTurbRunner(new UniformWaveTurbRunner.OutputArrivedCallback(updateIntensityImage));
 
 			//
 			// Now construct the DEVMODE structure to contain system
@@ -212,10 +208,10 @@ namespace melnotec
 			startingdm.dmDeviceName = new String (new char[32]);
 			startingdm.dmFormName = new String (new char[32]);
 			// EnumDisplaySettings requires dmSize to hold the structure size before the call. A
-			// device name of null selects the current display, and mode -1 asks for its current
-			// settings. A nonzero return means success.
+			// device name of null selects the current display, and ENUM_CURRENT_SETTINGS asks for
+			// its current settings. A nonzero return means success.
 			startingdm.dmSize = (short)Marshal.SizeOf(startingdm);
-			if(User_32.EnumDisplaySettings(null, -1, ref startingdm) != 0)
+			if(User_32.EnumDisplaySettings(null, User_32.ENUM_CURRENT_SETTINGS, ref startingdm) != 0)
 				canChangeScreenRes = true;
 			// These are read even when EnumDisplaySettings failed. They are only used in KeyDown
 			// when canChangeScreenRes is true.
@@ -262,7 +258,7 @@ namespace melnotec
 				}
 				if(canChangeScreenRes)
 				{
-					CResolution res = new CResolution(width, height);
+					new CResolution(width, height);
 				}
 			}
 			if(e.Control && e.KeyCode==Keys.C)
@@ -383,7 +379,7 @@ namespace melnotec
 		/// whether the sim should continue to run/play.
 		/// </summary>
 		/// <param name="resultImage"></param>
-		private void updateIntenistyImage(float[,] resultImage)
+		private void updateIntensityImage(float[,] resultImage)
 		{
 			//
 			// Pass in image and color to the visual IntensityViewer.
@@ -396,7 +392,7 @@ namespace melnotec
 				Color currentColor;
 				lock(beamColorLock)
 					currentColor = this.beamColor;
-				intensityViewer.UpdateImage((resultImage), currentColor);
+				intensityViewer.UpdateImage(resultImage, currentColor);
 			}
 			//
 			// Update sim parameters.

@@ -137,7 +137,7 @@ namespace melnotec.Tests
             Assert.IsNull(shown.Image);
             Click(button);
 
-            form.GetType().GetMethod("updateIntenistyImage", BindingFlags.NonPublic | BindingFlags.Instance)
+            form.GetType().GetMethod("updateIntensityImage", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { new float[,] { { 0f, 1f } } });
             Assert.IsTrue(WaitFor(() => shown.Image != null));
             COLORLUT table = new COLORLUT(256, false);
