@@ -392,7 +392,7 @@ namespace melnotec
                 //Get Data
                 int* dimsPtr = getOutputValueDataDims(runsetAddress, runsetOutputName);
                 // The first two entries of the native dims give rows then columns.
-                intensityImage = new float[*dimsPtr, dimsPtr[1]];
+                intensityImage = new float[dimsPtr[0], dimsPtr[1]];
                 float* data = getOutputValueDataAddr(runsetAddress, runsetOutputName);
 
                 int numRows = intensityImage.GetLength(0);
