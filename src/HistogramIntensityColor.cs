@@ -36,7 +36,7 @@ namespace melnotec
         /// </summary>
         static int LimColor(int val, byte baseColor)
         {
-            float f = val * ((float)baseColor / fMaxColor);
+            float f = val * (baseColor / fMaxColor);
 
             return (int)f;
         }
@@ -80,7 +80,7 @@ namespace melnotec
 
                     // Maps the sample onto 0..255, and the next line clamps values outside that
                     // range into the end bins.
-                    value = (value - Min) / (Max - Min) * 255;
+                    value = (value - Min) / (Max - Min) * MAX_COLOR;
                     int valueInt = Math.Max(Math.Min((int)value, MAX_COLOR), MIN_COLOR);
                     histBuf[valueInt]++;
                 }
@@ -98,11 +98,11 @@ namespace melnotec
             // Shifts and stretches the cumulative counts so bin 0 maps to 0 and the last bin maps
             // to 255. For example, counts of 10 and 110 give a scale of 2.55, so a count of 60
             // maps to 127. With every sample in bin 0 the counts do not rise, and the table stays 0.
-            float scale = histBuf[length - 1] == j ? 0f : (float)(length - 1) / (float)(histBuf[length - 1] - j);
+            float scale = histBuf[length - 1] == j ? 0f : (float)(length - 1) / (histBuf[length - 1] - j);
             for (int i = 0; i < histBuf.Length; i++)
             {
                 histBuf[i] -= j;
-                histBuf[i] = (int)((float)histBuf[i] * scale);
+                histBuf[i] = (int)(histBuf[i] * scale);
             }
 
             //Gaussian interpolation 
@@ -121,15 +121,14 @@ namespace melnotec
             int Length = histBuf.Length;
 
             double x0 = 127.5,
-                dev = (double)Length/6.0;
+                dev = Length/6.0;
             dev *= dev;
 
             float[] Y_data = new float[Length];
 
             for (int i = 0; i < Length; i++)
             {
-                double x = (double)i;
-                double xx0 = -Math.Pow(x - x0, 2.0);
+                double xx0 = -Math.Pow(i - x0, 2.0);
 
 
                 double value = xx0 / (2.0 * dev);
@@ -143,11 +142,11 @@ namespace melnotec
             }
 
             int min = (int)Y_data[0];
-            float scale = (float)(Length - 1) / (float)(Y_data[Length - 1] - min);
+            float scale = (Length - 1) / (Y_data[Length - 1] - min);
 
             for (int i = 0; i < Length; i++)
             {
-                Y_data[i] -= (float)min;
+                Y_data[i] -= min;
                 Y_data[i] *= scale;
             }
 

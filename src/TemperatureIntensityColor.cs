@@ -6,7 +6,7 @@ namespace melnotec {
 	///  class used to paint intensities with temperature colors taken from a 256 entry color lookup table.
 	/// </summary>
 	public class TemperatureIntensityColor : IntensityColor{
-		private ZedGraph.COLORLUT colorScheme = new COLORLUT(256, false);
+		private COLORLUT colorScheme = new COLORLUT(256, false);
 
 		public TemperatureIntensityColor() : base() {	}
 
@@ -25,7 +25,7 @@ namespace melnotec {
 					g = (int) (colorScheme.g[indexIntoColorScheme] * 255.0);
 					b = (int) (colorScheme.b[indexIntoColorScheme] * 255.0);
 				}
-				return System.Drawing.Color.FromArgb(r, g, b);
+				return Color.FromArgb(r, g, b);
 			}
 		}
 	}

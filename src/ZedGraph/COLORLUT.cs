@@ -46,7 +46,7 @@ namespace ZedGraph
 			this.nColors = nCol;
 			fMinColor = 0.0;
 			// One past the last valid index, since entries run 0..nCol-1.
-			fMaxColor = (double)nCol;
+			fMaxColor = nCol;
 			fColorDivisor = 1.0;
 			r = new double[nCol];
 			b = new double[nCol];
@@ -56,7 +56,7 @@ namespace ZedGraph
 			{
 				for ( int i=0; i < nCol; i++ )
 				{
-					double dMono = (double)i / (double)nCol;
+					double dMono = (double)i / nCol;
 					r[i] = g[i] = b[i] = dMono;
 				}
 			}
@@ -64,16 +64,16 @@ namespace ZedGraph
 			{
 				for ( int i=0; i < nCol; i++ )
 				{
-					double fFactor = (double)i / (double)nCol;
+					double fFactor = (double)i / nCol;
 					// Each channel is a clamped ramp in fFactor. At fFactor=0 the colour is (0, 0,
 					// 0.5), and as fFactor nears 1 it tends to (0.5, 0, 0), so the palette runs
 					// from blue to red.
-					r[i] = Math.Max( 0.0, Math.Min( -4.25 * fFactor + 4.75, Math.Min( 1.0,
-						 Math.Max( 0.0, 5.666666507720947 * fFactor - 2.6666667461395264 ) ) ) );
-					g[i] = Math.Max( 0.0, Math.Min( -4.25 * fFactor + 3.75, Math.Min( 1.0,
-						 Math.Max( 0.0, 5.666666507720947 * fFactor - 0.6666666865348816 ) ) ) );
-					b[i] = Math.Max( 0.0, Math.Min( -5.666666507720947 * fFactor + 2.6666667461395264,
-						 Math.Min( 1.0, Math.Max( 0.0, 4.25 * fFactor + 0.5 ) ) ) );
+					r[i] = Math.Max( 0.0, Math.Min( -mul_rFac * fFactor + add_rFac, Math.Min( 1.0,
+						 Math.Max( 0.0, mul_bFac * fFactor - sub_rFac ) ) ) );
+					g[i] = Math.Max( 0.0, Math.Min( -mul_gFac * fFactor + add_gFac, Math.Min( 1.0,
+						 Math.Max( 0.0, mul_bFac * fFactor - sub_gFac ) ) ) );
+					b[i] = Math.Max( 0.0, Math.Min( -mul_bFac * fFactor + add_bFac,
+						 Math.Min( 1.0, Math.Max( 0.0, mul_rFac * fFactor + sub_bFac ) ) ) );
 				}
 			}
 		}
