@@ -26,11 +26,11 @@ namespace melnotec
 			get
 			{
 				float yTop = arrowPicture.Top;
-				float yard = this.Height - arrowPicture.Height;
+				float yRange = this.Height - arrowPicture.Height;
 
 				// Top runs from 0 to Height minus arrow height, which is 300 here, and maps onto
 				// 400 to 700 nm. With Top 150: 150 / 300 * 300 + 400 = 550.
-				return yTop / yard * 300 + WAVELENGTH_MIN;
+				return yTop / yRange * (WAVELENGTH_MAX - WAVELENGTH_MIN) + WAVELENGTH_MIN;
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace melnotec
 				// Same mapping onto rows of the spectrum image: 550 nm lands halfway, at 0.5 *
 				// (Height - 1).
 				int yPos = (int)((Wavelength - WAVELENGTH_MIN) /
-					300 * (spec.Height - 1));
+					(WAVELENGTH_MAX - WAVELENGTH_MIN) * (spec.Height - 1));
 				
 				// If we are right on the edge, cheat and pick a print color
 				if(yPos == 0)
@@ -60,10 +60,6 @@ namespace melnotec
 			}
 		}
 
-		/// <summary>
-		/// The literal 300 in Wavelength and WavelengthColor equals WAVELENGTH_MAX minus
-		/// WAVELENGTH_MIN.
-		/// </summary>
 		public const float WAVELENGTH_MAX = 700;
 		public const float WAVELENGTH_MIN = 400;
 		#endregion
