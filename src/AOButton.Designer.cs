@@ -27,7 +27,7 @@ namespace melnotec {
 			Controls.Add(buttonPicture);
 			MaximumSize = new System.Drawing.Size(230, 55);
 			MinimumSize = new System.Drawing.Size(230, 55);
-			Name = "PlayButton";
+			Name = "AOButton";
 			Size = new System.Drawing.Size(230, 55);
 			((System.ComponentModel.ISupportInitialize) buttonPicture).EndInit();
 			ResumeLayout(false);

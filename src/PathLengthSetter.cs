@@ -70,7 +70,7 @@ namespace melnotec {
 			if (pathLength == MAX_PATH_LENGTH) {
 				return;
 			}
-			PathLength = (PathLength + PATH_LENGTH_STEP);
+			PathLength = PathLength + PATH_LENGTH_STEP;
 			Invalidate();
 		}
 		
@@ -94,7 +94,7 @@ namespace melnotec {
 			if (pathLength == MIN_PATH_LENGTH) {
 				return;
 			}
-			PathLength = (PathLength - PATH_LENGTH_STEP);
+			PathLength = PathLength - PATH_LENGTH_STEP;
 			Invalidate();
 		}
 	}
